@@ -1,4 +1,5 @@
 using System.Windows;
+using System.Windows.Documents;
 
 namespace PluggableRepoClient
 {
@@ -34,6 +35,8 @@ namespace PluggableRepoClient
 
         public void showCode(string codeText)
         {
+            main.Inlines.Clear();
+            main.Inlines.Add(new Run(codeText));
         }
 
         void exitButton_Click(object sender, RoutedEventArgs e)
